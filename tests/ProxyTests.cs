@@ -40,7 +40,7 @@ public class ProxyTests
         return ds;
     }
 
-    private static DataRow Only(DataSet ds, string table = "ExtPREmp") => Assert.Single(ds.Tables[table].Rows.Cast<DataRow>());
+    private static DataRow Only(DataSet ds) => Assert.Single(ds.Tables["ExtPREmp"].Rows.Cast<DataRow>());
 
     private static string[] EmpIDs(DataSet ds, string table) => ds.Tables[table].Rows.Cast<DataRow>().Select(row => (string)row["EmpID"]).ToArray();
 
