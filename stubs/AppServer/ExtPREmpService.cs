@@ -178,8 +178,10 @@ namespace AppServer
         /// </summary>
         private List<ExtPREmpRow> Query(string whereClause, int pageSize, int absolutePage, out bool morePages)
         {
+            ExtPREmpTableset stored = new ExtPREmpTableset();
+            stored.ExtPREmp.AddRange(rows);
             ExtPREmpDataSet data = new ExtPREmpDataSet();
-            DatasetAdapter.Copy(Tableset(rows), data);
+            DatasetAdapter.Copy(stored, data);
             DataTable table = data.Tables["ExtPREmp"];
             List<ExtPREmpRow> matches = table.Select(whereClause, "EmpID").Select(match => rows[table.Rows.IndexOf(match)]).ToList();
             morePages = false;
