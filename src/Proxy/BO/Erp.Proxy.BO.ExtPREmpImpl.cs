@@ -55,7 +55,7 @@ namespace Erp.Proxy.BO
                 base.AddTraceParam("ds", "Erp.BO.ExtPREmpDataSet", "ref", (Ice.Diagnostics.DataTracer.TraceDataSetsSwitch.Level >= 3) ? ds.Copy() : ds.Clone());
             }
             Erp.Tablesets.ExtPREmpTableset inDs = new Erp.Tablesets.ExtPREmpTableset();
-            Ice.DatasetAdapter.Copy((DataSet)ds, inDs, true);
+            Ice.DatasetAdapter.Copy(ds, inDs, true);
             base.RetryCount = base.OperationRetryCount;
             while ((base.RetryCount >= 0))
             {
@@ -286,7 +286,7 @@ namespace Erp.Proxy.BO
         }
         
         /// <summary>
-        /// Gets the ExtPREmp datasetious the row with the specified sysRowID
+        /// Gets the ExtPREmp dataset holding the row with the specified sysRowID
         /// </summary>
         public Erp.BO.ExtPREmpDataSet GetBySysRowID(System.Guid id)
         {
@@ -332,7 +332,7 @@ namespace Erp.Proxy.BO
         }
         
         /// <summary>
-        /// Gets the ExtPREmp datasetious the row with the specified sysRowIDs
+        /// Gets the ExtPREmp dataset holding the rows with the specified sysRowIDs
         /// </summary>
         public Erp.BO.ExtPREmpDataSet GetBySysRowIDs(System.Collections.Generic.List<System.Guid> ids)
         {
@@ -388,7 +388,7 @@ namespace Erp.Proxy.BO
                 base.AddTraceParam("ds", "Erp.BO.ExtPREmpDataSet", "ref", (Ice.Diagnostics.DataTracer.TraceDataSetsSwitch.Level >= 3) ? ds.Copy() : ds.Clone());
             }
             Erp.Tablesets.ExtPREmpTableset inDs = new Erp.Tablesets.ExtPREmpTableset();
-            Ice.DatasetAdapter.Copy((DataSet)ds, inDs, true);
+            Ice.DatasetAdapter.Copy(ds, inDs, true);
             base.RetryCount = base.OperationRetryCount;
             while ((base.RetryCount >= 0))
             {
@@ -443,7 +443,7 @@ namespace Erp.Proxy.BO
             }
             Ice.BOUpdErrorDataSet returnObj = new Ice.BOUpdErrorDataSet();
             Erp.Tablesets.UpdExtExtPREmpTableset inDs = new Erp.Tablesets.UpdExtExtPREmpTableset();
-            Ice.DatasetAdapter.CopySparsely((DataSet)ds, inDs);
+            Ice.DatasetAdapter.CopySparsely(ds, inDs);
             base.RetryCount = base.OperationRetryCount;
             while ((base.RetryCount >= 0))
             {
@@ -462,7 +462,7 @@ namespace Erp.Proxy.BO
                         }
                         if ((Ice.Diagnostics.DataTracer.TraceVerbose && Ice.Diagnostics.DataTracer.ReturnDataVerbose))
                         {
-                            base.AddTraceReturnValue("returnDS", "BOUpdErrorDataSet", "", ((System.Data.DataSet)(returnObj)).Copy());
+                            base.AddTraceReturnValue("returnDS", "BOUpdErrorDataSet", "", returnObj.Copy());
                             base.AddTraceReturnValue("errorsOccurred", "System.Boolean", "out", errorsOccurred);
                             base.AddTraceReturnValue("ds", "Erp.Tablesets.UpdExtExtPREmpTableset", "out", ds.Copy());
                         }
