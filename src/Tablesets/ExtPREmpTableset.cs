@@ -38,7 +38,7 @@ namespace Erp.Tablesets
           {
               if(_tables == null)
               {
-                  _tables = new System.Collections.Generic.List<Ice.IIceTable>() {(Ice.IIceTable)ExtPREmp};
+                  _tables = new System.Collections.Generic.List<Ice.IIceTable>() {ExtPREmp};
               }
               return _tables;
           }
@@ -121,11 +121,11 @@ namespace Erp.Tablesets
       {
           get
           {
-              return delegate(Ice.IIceTable xTable, DataRow dr)
+              return delegate(Ice.IIceTable table, DataRow dr)
               {
                     // Both keys must hold strings in the DataRow, because each is cast with
                     // (string).
-                    return ((ExtPREmpTable)xTable).Any(rr => string.Equals(rr.Company, (string)dr["Company"], StringComparison.OrdinalIgnoreCase) && string.Equals(rr.EmpID, (string)dr["EmpID"], StringComparison.OrdinalIgnoreCase));
+                    return ((ExtPREmpTable)table).Any(row => string.Equals(row.Company, (string)dr["Company"], StringComparison.OrdinalIgnoreCase) && string.Equals(row.EmpID, (string)dr["EmpID"], StringComparison.OrdinalIgnoreCase));
               };
           }
       }
@@ -748,7 +748,7 @@ namespace Erp.Tablesets
 
       public void SetSysRevIDUnspecified()
       {
-          this._SysRevID = Convert.ToInt64(0);
+          this._SysRevID = 0;
           if (_trackChanges)
           {
                base.SetSpecifiedProperty(16, false);
@@ -886,7 +886,7 @@ namespace Erp.Tablesets
           row._HireDate =  new System.Nullable<System.DateTime>();
           row._Terminated = false;
           row._TerminatedDate =  new System.Nullable<System.DateTime>();
-          row._SysRevID = Convert.ToInt64(0);
+          row._SysRevID = 0;
           row._SysRowID = System.Guid.Empty;
           row._BitFlag = 0;
           row._RowMod = string.Empty;
@@ -1044,7 +1044,7 @@ namespace Erp.Tablesets
           {
               if(_tables == null)
               {
-                  _tables = new System.Collections.Generic.List<Ice.IIceTable>() {(Ice.IIceTable)ExtPREmpList};
+                  _tables = new System.Collections.Generic.List<Ice.IIceTable>() {ExtPREmpList};
               }
               return _tables;
           }
