@@ -84,7 +84,7 @@ namespace Erp.Tablesets
             {
                 _EmpID = value;
 				if ((_trackChanges == true)) {
-					SetSpecifiedProperty(0, true);
+					SetSpecifiedProperty((int)ExtPREmpListRowColumnName.EmpID, true);
                 }
             }
         }
@@ -93,7 +93,7 @@ namespace Erp.Tablesets
 		{
 			_EmpID = String.Empty;
             if ((_trackChanges == true)) {
-					SetSpecifiedProperty(0, false);
+					SetSpecifiedProperty((int)ExtPREmpListRowColumnName.EmpID, false);
             }
 		}
         /// <summary>
@@ -112,7 +112,7 @@ namespace Erp.Tablesets
             {
                 _ExtIntEmpID = value;
 				if ((_trackChanges == true)) {
-					SetSpecifiedProperty(1, true);
+					SetSpecifiedProperty((int)ExtPREmpListRowColumnName.ExtIntEmpID, true);
                 }
             }
         }
@@ -121,7 +121,7 @@ namespace Erp.Tablesets
 		{
 			_ExtIntEmpID = String.Empty;
             if ((_trackChanges == true)) {
-					SetSpecifiedProperty(1, false);
+					SetSpecifiedProperty((int)ExtPREmpListRowColumnName.ExtIntEmpID, false);
             }
 		}
         /// <summary>
@@ -140,7 +140,7 @@ namespace Erp.Tablesets
             {
                 _FirstName = value;
 				if ((_trackChanges == true)) {
-					SetSpecifiedProperty(2, true);
+					SetSpecifiedProperty((int)ExtPREmpListRowColumnName.FirstName, true);
                 }
             }
         }
@@ -149,7 +149,7 @@ namespace Erp.Tablesets
 		{
 			_FirstName = String.Empty;
             if ((_trackChanges == true)) {
-					SetSpecifiedProperty(2, false);
+					SetSpecifiedProperty((int)ExtPREmpListRowColumnName.FirstName, false);
             }
 		}
         /// <summary>
@@ -167,7 +167,7 @@ namespace Erp.Tablesets
             {
                 _MiddleInitial = value;
 				if ((_trackChanges == true)) {
-					SetSpecifiedProperty(3, true);
+					SetSpecifiedProperty((int)ExtPREmpListRowColumnName.MiddleInitial, true);
                 }
             }
         }
@@ -176,7 +176,7 @@ namespace Erp.Tablesets
 		{
 			_MiddleInitial = String.Empty;
             if ((_trackChanges == true)) {
-					SetSpecifiedProperty(3, false);
+					SetSpecifiedProperty((int)ExtPREmpListRowColumnName.MiddleInitial, false);
             }
 		}
         /// <summary>
@@ -195,7 +195,7 @@ namespace Erp.Tablesets
             {
                 _LastName = value;
 				if ((_trackChanges == true)) {
-					SetSpecifiedProperty(4, true);
+					SetSpecifiedProperty((int)ExtPREmpListRowColumnName.LastName, true);
                 }
             }
         }
@@ -204,7 +204,7 @@ namespace Erp.Tablesets
 		{
 			_LastName = String.Empty;
             if ((_trackChanges == true)) {
-					SetSpecifiedProperty(4, false);
+					SetSpecifiedProperty((int)ExtPREmpListRowColumnName.LastName, false);
             }
 		}
         /// <summary>
@@ -223,7 +223,7 @@ namespace Erp.Tablesets
             {
                 _EmpName = value;
 				if ((_trackChanges == true)) {
-					SetSpecifiedProperty(5, true);
+					SetSpecifiedProperty((int)ExtPREmpListRowColumnName.EmpName, true);
                 }
             }
         }
@@ -232,7 +232,7 @@ namespace Erp.Tablesets
 		{
 			_EmpName = String.Empty;
             if ((_trackChanges == true)) {
-					SetSpecifiedProperty(5, false);
+					SetSpecifiedProperty((int)ExtPREmpListRowColumnName.EmpName, false);
             }
 		}
         /// <summary>
@@ -251,7 +251,7 @@ namespace Erp.Tablesets
             {
                 _SysRowID = value;
 				if ((_trackChanges == true)) {
-					SetSpecifiedProperty(6, true);
+					SetSpecifiedProperty((int)ExtPREmpListRowColumnName.SysRowID, true);
                 }
             }
         }
@@ -260,7 +260,7 @@ namespace Erp.Tablesets
 		{
 			_SysRowID = System.Guid.Empty;
             if ((_trackChanges == true)) {
-					SetSpecifiedProperty(6, false);
+					SetSpecifiedProperty((int)ExtPREmpListRowColumnName.SysRowID, false);
             }
 		}
         [System.Runtime.Serialization.DataMemberAttribute()]
@@ -275,7 +275,7 @@ namespace Erp.Tablesets
             {
                 _RowMod = value;
 				if ((_trackChanges == true)) {
-					SetSpecifiedProperty(7, true);
+					SetSpecifiedProperty((int)ExtPREmpListRowColumnName.RowMod, true);
                 }
             }
         }

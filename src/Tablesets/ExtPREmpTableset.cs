@@ -157,7 +157,7 @@ namespace Erp.Tablesets
   public class ExtPREmpRow : Ice.IceRow
   {
       /// <summary>
-      /// The member order here matches the SetSpecifiedProperty indexes: Company is 0, EmpID is 1,
+      /// The member order here gives the SetSpecifiedProperty indexes: Company is 0, EmpID is 1,
       /// up to RowMod at 19. SpecifiedProperties has no slot of its own. Reordering members changes
       /// the contract shape clients see.
       /// </summary>
@@ -292,7 +292,7 @@ namespace Erp.Tablesets
               {
                    // Bit 0 is marked only while tracking is on. During stream or contract loading
                    // the value is stored but the mask is left as received.
-                   base.SetSpecifiedProperty(0, true);
+                   base.SetSpecifiedProperty((int)ExtPREmpRowColumnName.Company, true);
               }
           }
       }
@@ -306,7 +306,7 @@ namespace Erp.Tablesets
           this._Company = string.Empty;
           if (_trackChanges)
           {
-               base.SetSpecifiedProperty(0, false);
+               base.SetSpecifiedProperty((int)ExtPREmpRowColumnName.Company, false);
           }
       }
 
@@ -323,7 +323,7 @@ namespace Erp.Tablesets
               this._EmpID = value;
               if (_trackChanges)
               {
-                   base.SetSpecifiedProperty(1, true);
+                   base.SetSpecifiedProperty((int)ExtPREmpRowColumnName.EmpID, true);
               }
           }
       }
@@ -333,7 +333,7 @@ namespace Erp.Tablesets
           this._EmpID = string.Empty;
           if (_trackChanges)
           {
-               base.SetSpecifiedProperty(1, false);
+               base.SetSpecifiedProperty((int)ExtPREmpRowColumnName.EmpID, false);
           }
       }
 
@@ -350,7 +350,7 @@ namespace Erp.Tablesets
               this._ExtIntEmpID = value;
               if (_trackChanges)
               {
-                   base.SetSpecifiedProperty(2, true);
+                   base.SetSpecifiedProperty((int)ExtPREmpRowColumnName.ExtIntEmpID, true);
               }
           }
       }
@@ -360,7 +360,7 @@ namespace Erp.Tablesets
           this._ExtIntEmpID = string.Empty;
           if (_trackChanges)
           {
-               base.SetSpecifiedProperty(2, false);
+               base.SetSpecifiedProperty((int)ExtPREmpRowColumnName.ExtIntEmpID, false);
           }
       }
 
@@ -377,7 +377,7 @@ namespace Erp.Tablesets
               this._FirstName = value;
               if (_trackChanges)
               {
-                   base.SetSpecifiedProperty(3, true);
+                   base.SetSpecifiedProperty((int)ExtPREmpRowColumnName.FirstName, true);
               }
           }
       }
@@ -387,7 +387,7 @@ namespace Erp.Tablesets
           this._FirstName = string.Empty;
           if (_trackChanges)
           {
-               base.SetSpecifiedProperty(3, false);
+               base.SetSpecifiedProperty((int)ExtPREmpRowColumnName.FirstName, false);
           }
       }
 
@@ -404,7 +404,7 @@ namespace Erp.Tablesets
               this._MiddleInitial = value;
               if (_trackChanges)
               {
-                   base.SetSpecifiedProperty(4, true);
+                   base.SetSpecifiedProperty((int)ExtPREmpRowColumnName.MiddleInitial, true);
               }
           }
       }
@@ -414,7 +414,7 @@ namespace Erp.Tablesets
           this._MiddleInitial = string.Empty;
           if (_trackChanges)
           {
-               base.SetSpecifiedProperty(4, false);
+               base.SetSpecifiedProperty((int)ExtPREmpRowColumnName.MiddleInitial, false);
           }
       }
 
@@ -431,7 +431,7 @@ namespace Erp.Tablesets
               this._LastName = value;
               if (_trackChanges)
               {
-                   base.SetSpecifiedProperty(5, true);
+                   base.SetSpecifiedProperty((int)ExtPREmpRowColumnName.LastName, true);
               }
           }
       }
@@ -441,7 +441,7 @@ namespace Erp.Tablesets
           this._LastName = string.Empty;
           if (_trackChanges)
           {
-               base.SetSpecifiedProperty(5, false);
+               base.SetSpecifiedProperty((int)ExtPREmpRowColumnName.LastName, false);
           }
       }
 
@@ -458,7 +458,7 @@ namespace Erp.Tablesets
               this._EmpName = value;
               if (_trackChanges)
               {
-                   base.SetSpecifiedProperty(6, true);
+                   base.SetSpecifiedProperty((int)ExtPREmpRowColumnName.EmpName, true);
               }
           }
       }
@@ -468,7 +468,7 @@ namespace Erp.Tablesets
           this._EmpName = string.Empty;
           if (_trackChanges)
           {
-               base.SetSpecifiedProperty(6, false);
+               base.SetSpecifiedProperty((int)ExtPREmpRowColumnName.EmpName, false);
           }
       }
 
@@ -485,7 +485,7 @@ namespace Erp.Tablesets
               this._SocSecNum = value;
               if (_trackChanges)
               {
-                   base.SetSpecifiedProperty(7, true);
+                   base.SetSpecifiedProperty((int)ExtPREmpRowColumnName.SocSecNum, true);
               }
           }
       }
@@ -495,7 +495,7 @@ namespace Erp.Tablesets
           this._SocSecNum = string.Empty;
           if (_trackChanges)
           {
-               base.SetSpecifiedProperty(7, false);
+               base.SetSpecifiedProperty((int)ExtPREmpRowColumnName.SocSecNum, false);
           }
       }
 
@@ -512,7 +512,7 @@ namespace Erp.Tablesets
               this._Inactive = value;
               if (_trackChanges)
               {
-                   base.SetSpecifiedProperty(8, true);
+                   base.SetSpecifiedProperty((int)ExtPREmpRowColumnName.Inactive, true);
               }
           }
       }
@@ -522,7 +522,7 @@ namespace Erp.Tablesets
           this._Inactive = false;
           if (_trackChanges)
           {
-               base.SetSpecifiedProperty(8, false);
+               base.SetSpecifiedProperty((int)ExtPREmpRowColumnName.Inactive, false);
           }
       }
 
@@ -539,7 +539,7 @@ namespace Erp.Tablesets
               this._PayClassID = value;
               if (_trackChanges)
               {
-                   base.SetSpecifiedProperty(9, true);
+                   base.SetSpecifiedProperty((int)ExtPREmpRowColumnName.PayClassID, true);
               }
           }
       }
@@ -549,7 +549,7 @@ namespace Erp.Tablesets
           this._PayClassID = string.Empty;
           if (_trackChanges)
           {
-               base.SetSpecifiedProperty(9, false);
+               base.SetSpecifiedProperty((int)ExtPREmpRowColumnName.PayClassID, false);
           }
       }
 
@@ -566,7 +566,7 @@ namespace Erp.Tablesets
               this._PayMethod = value;
               if (_trackChanges)
               {
-                   base.SetSpecifiedProperty(10, true);
+                   base.SetSpecifiedProperty((int)ExtPREmpRowColumnName.PayMethod, true);
               }
           }
       }
@@ -580,7 +580,7 @@ namespace Erp.Tablesets
           this._PayMethod = "H";
           if (_trackChanges)
           {
-               base.SetSpecifiedProperty(10, false);
+               base.SetSpecifiedProperty((int)ExtPREmpRowColumnName.PayMethod, false);
           }
       }
 
@@ -597,7 +597,7 @@ namespace Erp.Tablesets
               this._Frequency = value;
               if (_trackChanges)
               {
-                   base.SetSpecifiedProperty(11, true);
+                   base.SetSpecifiedProperty((int)ExtPREmpRowColumnName.Frequency, true);
               }
           }
       }
@@ -610,7 +610,7 @@ namespace Erp.Tablesets
           this._Frequency = "W";
           if (_trackChanges)
           {
-               base.SetSpecifiedProperty(11, false);
+               base.SetSpecifiedProperty((int)ExtPREmpRowColumnName.Frequency, false);
           }
       }
 
@@ -627,7 +627,7 @@ namespace Erp.Tablesets
               this._EmpClass = value;
               if (_trackChanges)
               {
-                   base.SetSpecifiedProperty(12, true);
+                   base.SetSpecifiedProperty((int)ExtPREmpRowColumnName.EmpClass, true);
               }
           }
       }
@@ -640,7 +640,7 @@ namespace Erp.Tablesets
           this._EmpClass = "F";
           if (_trackChanges)
           {
-               base.SetSpecifiedProperty(12, false);
+               base.SetSpecifiedProperty((int)ExtPREmpRowColumnName.EmpClass, false);
           }
       }
 
@@ -657,7 +657,7 @@ namespace Erp.Tablesets
               this._HireDate = value;
               if (_trackChanges)
               {
-                   base.SetSpecifiedProperty(13, true);
+                   base.SetSpecifiedProperty((int)ExtPREmpRowColumnName.HireDate, true);
               }
           }
       }
@@ -670,7 +670,7 @@ namespace Erp.Tablesets
           this._HireDate =  new System.Nullable<System.DateTime>();
           if (_trackChanges)
           {
-               base.SetSpecifiedProperty(13, false);
+               base.SetSpecifiedProperty((int)ExtPREmpRowColumnName.HireDate, false);
           }
       }
 
@@ -687,7 +687,7 @@ namespace Erp.Tablesets
               this._Terminated = value;
               if (_trackChanges)
               {
-                   base.SetSpecifiedProperty(14, true);
+                   base.SetSpecifiedProperty((int)ExtPREmpRowColumnName.Terminated, true);
               }
           }
       }
@@ -697,7 +697,7 @@ namespace Erp.Tablesets
           this._Terminated = false;
           if (_trackChanges)
           {
-               base.SetSpecifiedProperty(14, false);
+               base.SetSpecifiedProperty((int)ExtPREmpRowColumnName.Terminated, false);
           }
       }
 
@@ -714,7 +714,7 @@ namespace Erp.Tablesets
               this._TerminatedDate = value;
               if (_trackChanges)
               {
-                   base.SetSpecifiedProperty(15, true);
+                   base.SetSpecifiedProperty((int)ExtPREmpRowColumnName.TerminatedDate, true);
               }
           }
       }
@@ -724,7 +724,7 @@ namespace Erp.Tablesets
           this._TerminatedDate =  new System.Nullable<System.DateTime>();
           if (_trackChanges)
           {
-               base.SetSpecifiedProperty(15, false);
+               base.SetSpecifiedProperty((int)ExtPREmpRowColumnName.TerminatedDate, false);
           }
       }
 
@@ -741,7 +741,7 @@ namespace Erp.Tablesets
               this._SysRevID = value;
               if (_trackChanges)
               {
-                   base.SetSpecifiedProperty(16, true);
+                   base.SetSpecifiedProperty((int)ExtPREmpRowColumnName.SysRevID, true);
               }
           }
       }
@@ -751,7 +751,7 @@ namespace Erp.Tablesets
           this._SysRevID = 0;
           if (_trackChanges)
           {
-               base.SetSpecifiedProperty(16, false);
+               base.SetSpecifiedProperty((int)ExtPREmpRowColumnName.SysRevID, false);
           }
       }
 
@@ -768,7 +768,7 @@ namespace Erp.Tablesets
               this._SysRowID = value;
               if (_trackChanges)
               {
-                   base.SetSpecifiedProperty(17, true);
+                   base.SetSpecifiedProperty((int)ExtPREmpRowColumnName.SysRowID, true);
               }
           }
       }
@@ -778,7 +778,7 @@ namespace Erp.Tablesets
           this._SysRowID = System.Guid.Empty;
           if (_trackChanges)
           {
-               base.SetSpecifiedProperty(17, false);
+               base.SetSpecifiedProperty((int)ExtPREmpRowColumnName.SysRowID, false);
           }
       }
 
@@ -798,7 +798,7 @@ namespace Erp.Tablesets
               this._BitFlag = value;
               if (_trackChanges)
               {
-                   base.SetSpecifiedProperty(18, true);
+                   base.SetSpecifiedProperty((int)ExtPREmpRowColumnName.BitFlag, true);
               }
           }
       }
@@ -808,7 +808,7 @@ namespace Erp.Tablesets
           this._BitFlag = 0;
           if (_trackChanges)
           {
-               base.SetSpecifiedProperty(18, false);
+               base.SetSpecifiedProperty((int)ExtPREmpRowColumnName.BitFlag, false);
           }
       }
 
@@ -825,7 +825,7 @@ namespace Erp.Tablesets
               this._RowMod = value;
               if (_trackChanges)
               {
-                   base.SetSpecifiedProperty(19, true);
+                   base.SetSpecifiedProperty((int)ExtPREmpRowColumnName.RowMod, true);
               }
           }
       }
